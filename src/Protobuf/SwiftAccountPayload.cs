@@ -25,7 +25,7 @@ namespace Protobuf {
       // The index ties this class to its position in the message list of PbReflection's file
       // descriptor. It has to match that list, or reflection and JSON formatting will see the
       // wrong message type.
-      get { return global::Protobuf.PbReflection.Descriptor.MessageTypes[132]; }
+      get { return global::Protobuf.PbReflection.Descriptor.MessageTypes[11]; }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
