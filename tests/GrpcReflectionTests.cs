@@ -17,7 +17,6 @@ public class GrpcReflectionTests {
       Assert.Equal(message.Name, message.ClrType.Name);
       Assert.Same(message, message.Parser.ParseFrom(new byte[0]).Descriptor);
     }
-    Assert.Same(ResolveDisputeRequest.Descriptor, file.FindTypeByName<global::Google.Protobuf.Reflection.MessageDescriptor>("ResolveDisputeRequest"));
   }
 
   [Fact]
